@@ -1,0 +1,8 @@
+namespace GALTATO.Contracts.Models;
+
+/// <summary>
+/// How a registered client is identified, sent as ClientCreated.Identification.
+/// </summary>
+public class IdentificationContract
+{
+}
