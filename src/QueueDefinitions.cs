@@ -167,11 +167,7 @@ namespace GALTATO.Contracts
         public const string APPOINTMENT_IMAGING_QUEUE = "Appointment_Imaging_Queue";
         public const string APPOINTMENT_LAB_QUEUE = "Appointment_Lab_Queue";
         public const string APPOINTMENT_THEATRE_QUEUE = "Appointment_Theatre_Queue";
-        /// <summary>
-        /// This value is the same string as APPOINTMENT_THEATRE_QUEUE, so the two constants name
-        /// one queue on the broker.
-        /// </summary>
-        public const string APPOINTMENT_CLINICAL_QUEUE = "Appointment_Theatre_Queue";
+        public const string APPOINTMENT_CLINICAL_QUEUE = "Appointment_Clinical_Queue";
 
         //GALTATOLite
         public const string VISITATION_APPOINTMENT_CREATED_UPDATED_QUEUE = "Visitation_Appoinment_Created_Updated_Queue";

@@ -2,6 +2,7 @@ using GALTATO.Contracts.Events;
 using GALTATO.Contracts.Events.BloodBank;
 using GALTATO.Contracts.Events.BmisComponents;
 using GALTATO.Contracts.Events.GALTATOSetup;
+using GALTATO.Contracts.GALTATOTopicDefinitions;
 using GALTATO.Contracts.Models;
 using GALTATO.Contracts.Models.Common;
 using GALTATO.Contracts.Models.Donations;
@@ -15,6 +16,7 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Xunit;
 
 namespace GALTATO.Contracts.Tests;
@@ -23,6 +25,19 @@ public class ContractTests
 {
     // What a sending service writes and the receiving service reads back.
     private static T RoundTrip<T>(T sent) => JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(sent));
+
+    [Fact]
+    public void QueueAndTopicNames_EachNameItsOwnQueueOrTopic()
+    {
+        var values = new[] { typeof(QueueDefinitions), typeof(QueueDefinitions.BMIS), typeof(Topics) }
+            .SelectMany(t => t.GetFields(BindingFlags.Public | BindingFlags.Static))
+            .Where(f => f.IsLiteral && f.FieldType == typeof(string))
+            .Select(f => (string)f.GetRawConstantValue())
+            .ToList();
+
+        Assert.Empty(values.GroupBy(v => v).Where(g => g.Count() > 1).Select(g => g.Key));
+        Assert.Equal(Topics.CREATE_CLIENT_REQUEST_TOPIC + "_Retry", Topics.CREATE_CLIENT_REQUEST_TOPIC_RETRY);
+    }
 
     [Fact]
     public void RegistrationAndVisits_ComeBackWithTheirContractsAndVisitGuid()
