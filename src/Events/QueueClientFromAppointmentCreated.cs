@@ -1,4 +1,3 @@
-using GALTATO.Contracts.Models;
 using System;
 
 namespace GALTATO.Contracts.Events
